@@ -1,4 +1,5 @@
 using Digital.Domain.Entities;
+using Digital.Infrastructure.Common;
 using Digital.Infrastructure.Responsitories;
 using System;
 using System.Collections.Generic;
@@ -30,6 +31,33 @@ namespace Digital.Tests
                 Assert.Equal(2000, Sources.Select(part).Distinct().Count());
             }
             Assert.All(Sources, x => Assert.Equal(("AB12", Identity.Id), (x.IdentityCode, x.IdentityCodeId)));
+        }
+
+        [Fact]
+        public void EncryptThenDecrypt_UnderTheSameCode3_GivesTheCodeBack()
+        {
+            const string code = "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZ";
+            var encrypted = HelperInfrastructure.EncryptCode(code, "7F3A");
+
+            Assert.NotEqual(code, encrypted);
+            Assert.Equal(36, encrypted.Distinct().Count());
+            Assert.Equal(code, HelperInfrastructure.DecryptCode(encrypted, "7F3A"));
+        }
+
+        [Fact]
+        public void ExportCode_GivesARowPerSerialWithItsPaddedSerialAndAntiCode()
+        {
+            var rows = Common.ExportCode(1, 10, Sources, Identity, 6);
+
+            Assert.Equal(Enumerable.Range(1, 10).Select(x => x.ToString("000000")), rows.Select(x => (string)x[0]));
+            Assert.All(rows, x =>
+            {
+                var antiCode = (string)x[1];
+                Assert.Equal(16, antiCode.Length);
+                Assert.Contains(Sources, s => s.Code3 == antiCode.Substring(12));
+                Assert.Equal(HelperInfrastructure.EncryptCode("AB12", antiCode.Substring(12)), antiCode.Substring(0, 4));
+            });
+            Assert.Equal(10, rows.Select(x => x[1]).Distinct().Count());
         }
     }
 }
