@@ -59,5 +59,24 @@ namespace Digital.Tests
             });
             Assert.Equal(10, rows.Select(x => x[1]).Distinct().Count());
         }
+
+        [Fact]
+        public void AntiCodeToSerial_GivesBackTheExportedSerial()
+        {
+            var rows = Common.ExportCode(1999, 2002, Sources, Identity, 7)
+                .Concat(Common.ExportCode(3999999, 4000002, Sources, Identity, 7)).ToList();
+
+            Assert.Equal(8, rows.Select(x => x[1]).Distinct().Count());
+            Assert.All(rows, x => Assert.Equal(long.Parse((string)x[0]), Common.AntiCodeToSerial((string)x[1], Sources)));
+        }
+
+        [Theory]
+        [InlineData("")]
+        [InlineData("AB12ABCDABCDABC")]
+        [InlineData("ZZZZZZZZZZZZZZZZ")]
+        public void AntiCodeToSerial_GivesMinusOneForWhatIsNotAnAntiCode(string antiCode)
+        {
+            Assert.Equal(-1, Common.AntiCodeToSerial(antiCode, Sources));
+        }
     }
 }

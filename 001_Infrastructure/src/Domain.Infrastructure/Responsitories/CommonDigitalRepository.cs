@@ -70,7 +70,7 @@ namespace Digital.Infrastructure.Responsitories
             order3 = b3.OrderNumber;
             int order2 = b2.OrderNumber;
 
-            return (order1 - 1) * 2000 + (order2 - 1) * 2000 + order3;
+            return (order1 - 1) * 2000L * 2000 + (order2 - 1) * 2000 + order3;
         }
 
         public List<object[]> ExportCode(int fromSerial, int toSerial, List<Digital.Domain.Entities.SourceCode> sources, Digital.Domain.Entities.IdentityCode identityCode, int LengthSerial)
@@ -79,8 +79,8 @@ namespace Digital.Infrastructure.Responsitories
             for (long i = fromSerial; i <= toSerial; i++)
             {
                 #region 
-                long number3 = i % 2000;
-                var ketqua2 = i / 2000;
+                long number3 = (i - 1) % 2000 + 1;
+                var ketqua2 = (i - 1) / 2000;
                 if (number3 == 0)
                 {
                     number3 = 1;
