@@ -7,13 +7,12 @@ namespace Digital.Infrastructure.Common
     {
         public static int HashRuleData(string code3)
         {
-            int hash = 0;
             int hashAll = 0;
             foreach (char item in code3)
             {
                 hashAll = int.Parse(AlphabetResource.ResourceManager.GetString(item.ToString())) + hashAll;
             }
-            hash = hashAll / 4;
+            int hash = hashAll / 4;
             return 36 - hash;
         }
 
@@ -23,8 +22,7 @@ namespace Digital.Infrastructure.Common
             string newCode = "";
             foreach (char item in code)
             {
-                int valueNumber = 0;
-                valueNumber = int.Parse(AlphabetResource.ResourceManager.GetString(item.ToString())) + hash;
+                int valueNumber = int.Parse(AlphabetResource.ResourceManager.GetString(item.ToString())) + hash;
                 if (valueNumber > 36)
                 {
                     valueNumber = valueNumber - 36;
@@ -41,8 +39,7 @@ namespace Digital.Infrastructure.Common
             string newCode = "";
             foreach (char item in code)
             {
-                int valueNumber = 0;
-                valueNumber = int.Parse(AlphabetResource.ResourceManager.GetString(item.ToString())) - hash;
+                int valueNumber = int.Parse(AlphabetResource.ResourceManager.GetString(item.ToString())) - hash;
                 if (valueNumber <= 0)
                 {
                     valueNumber = valueNumber + 36;

@@ -18,8 +18,6 @@ namespace Digital.Infrastructure.Responsitories
             string code1 = "";
             string code2 = "";
             string code3 = "";
-            string s1 = "";
-            string s2 = "";
             int order1 = 0;
             int order3 = 0;
             #endregion
@@ -53,11 +51,9 @@ namespace Digital.Infrastructure.Responsitories
             {
                 return -1;
             }
-            s1 = antiCode.Substring(4, 4);
-            s2 = antiCode.Substring(8, 4);
             // code1
-            code1 = HelperInfrastructure.DecryptCode(s1, code3);
-            code2 = HelperInfrastructure.DecryptCode(s2, code3);
+            code1 = HelperInfrastructure.DecryptCode(antiCode.Substring(4, 4), code3);
+            code2 = HelperInfrastructure.DecryptCode(antiCode.Substring(8, 4), code3);
             var b1 = codes.FirstOrDefault(x => x.Code1 == code1);
             var b2 = codes.FirstOrDefault(x => x.Code2 == code2);
             var b3 = codes.FirstOrDefault(x => x.Code3 == code3);

@@ -53,16 +53,12 @@ namespace Digital.Infrastructure.Responsitories
 
         public async ValueTask<TEntity> GetByIdAsync(string id)
         {
-            var entity = await DbSet.FindAsync(id);
-
-            return entity;
+            return await DbSet.FindAsync(id);
         }
 
         public async ValueTask<IReadOnlyList<TEntity>> ListAllAsync()
         {
-            var data = await DbSet.AsNoTracking().ToListAsync();
-
-            return data;
+            return await DbSet.AsNoTracking().ToListAsync();
         }
 
         public Task<List<TEntity>> ListAsync(Expression<Func<TEntity, bool>> criteria, Func<IQueryable<TEntity>, IQueryable<TEntity>> includeCondition = null, bool isNoTracking = false, CancellationToken cancellationToken = default)
