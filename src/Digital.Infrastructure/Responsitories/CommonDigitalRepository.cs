@@ -69,7 +69,7 @@ namespace Digital.Infrastructure.Responsitories
             return (order1 - 1) * 2000L * 2000 + (order2 - 1) * 2000 + order3;
         }
 
-        public List<object[]> ExportCode(int fromSerial, int toSerial, List<Digital.Domain.Entities.SourceCode> sources, Digital.Domain.Entities.IdentityCode identityCode, int LengthSerial)
+        public List<object[]> ExportCode(int fromSerial, int toSerial, List<SourceCode> sources, IdentityCode identityCode, int LengthSerial)
         {
             List<object[]> data = new List<object[]>();
             for (long i = fromSerial; i <= toSerial; i++)
