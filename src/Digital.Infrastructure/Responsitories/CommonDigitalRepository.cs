@@ -96,8 +96,8 @@ namespace Digital.Infrastructure.Responsitories
                 //Code1
                 var code1 = sources.Where(x => x.OrderNumber == (number1 + 1)).FirstOrDefault().Code1; //Note code ngau nhien
                 #endregion
-                var msp = HelperInfrastructure.EncryptCode(identityCode.Code, code3);
-                string antiCode = msp + HelperInfrastructure.EncryptCode(code1, code3) + HelperInfrastructure.EncryptCode(code2, code3) + code3;
+                var encryptedIdentityCode = HelperInfrastructure.EncryptCode(identityCode.Code, code3);
+                string antiCode = encryptedIdentityCode + HelperInfrastructure.EncryptCode(code1, code3) + HelperInfrastructure.EncryptCode(code2, code3) + code3;
                 var maSerial = i.ToString().PadLeft(LengthSerial, '0');
                 object[] item = { maSerial, antiCode };
                 data.Add(item);
